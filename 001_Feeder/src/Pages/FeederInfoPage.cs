@@ -2,7 +2,7 @@ using FeederCore;
 using FeederData;
 using FeederData.Models;
 using FeederDevice;
-using FeederDevice.FeederCmd;
+using static FeederDevice.FeederCmd;
 using System;
 using System.Windows.Forms;
 
