@@ -141,6 +141,8 @@ namespace Feeder.Pages
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.vList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.vList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            // Mono does not grow the header to its font by itself.
+            this.vList.ColumnHeadersHeight = 40;
             this.vList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
             this.ComType,

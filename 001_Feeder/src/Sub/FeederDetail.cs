@@ -2,7 +2,6 @@ using Feeder.Pages;
 using FeederData;
 using System;
 using System.Windows.Forms;
-using HZH_Controls.Controls;
 using System.Drawing;
 using DmUI.Controls;
 
