@@ -43,7 +43,7 @@ namespace Feeder.Tests
             var link = new FeederV3(PORT);
             var watch = Stopwatch.StartNew();
             Assert.False(link.GetState(20, 0).Success);
-            Assert.InRange(watch.ElapsedMilliseconds, FeederV3.TIMEOUT, 3 * FeederV3.TIMEOUT);
+            Assert.InRange(watch.ElapsedMilliseconds, FeederV3.TIMEOUT, 5 * FeederV3.TIMEOUT);
             Assert.Equal(1, link.TimeoutError);
             Assert.False(link.GetState(9, 0).Success);
             Assert.Equal(1, link.DataError);

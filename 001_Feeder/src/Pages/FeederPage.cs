@@ -1,7 +1,6 @@
 using FeederData;
 using FeederData.Models;
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
