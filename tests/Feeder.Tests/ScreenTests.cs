@@ -47,10 +47,10 @@ namespace Feeder.Tests
             return page;
         }
 
-        private static bool pump(Func<bool> done)
+        private static bool pump(Func<bool> done, int ms = 5000)
         {
             var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
+            while (!done() && watch.ElapsedMilliseconds < ms)
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
@@ -80,6 +80,25 @@ namespace Feeder.Tests
             Assert.Equal(Color.FromArgb(255, 235, 55), cards[1].BackColor);
             Assert.Equal(Color.FromArgb(199, 212, 214), cards[2].BackColor);
             Assert.Equal("2", find<Label>(cards[1], "vNum").Text);
+        }
+
+        [Fact]
+        public void StateBoardFollowsAddedAndDeletedFeedersAndStopsOnceDisposed()
+        {
+            addFeeder(1, 1, 1);
+            var page = show(new StatePage());
+            var cards = find<Control>(page, "vContent").Controls;
+            Assert.True(pump(() => cards.Count == 1));
+
+            var added = addFeeder(2, 2, 0);
+            Assert.True(pump(() => cards.Count == 2));
+            Assert.Equal("2", find<Label>(cards[1], "vNum").Text);
+            FeederData2.ToDelete(added);
+            Assert.True(pump(() => cards.Count == 1));
+
+            // A tick on the disposed page would build its cards again.
+            page.Dispose();
+            Assert.False(pump(() => cards.Count > 0, 1000));
         }
 
         [Fact]

@@ -43,7 +43,8 @@ namespace Feeder.Pages
             try
             {
                 // The first tick clears the panel and adds one card per feeder. Later ticks reuse
-                // cards by position, so card i shows list entry i.
+                // cards by position, so card i shows list entry i; a card is added for each new
+                // entry, and cards past the end of the list are removed.
                 if (!mHasInit)
                 {
                     vContent.Controls.Clear();
@@ -51,7 +52,7 @@ namespace Feeder.Pages
                 mFeeder = FeederData.FeederData2.GetList();
                 for (var i = 0; i < mFeeder.Count; i++)
                 {
-                    if (!mHasInit)
+                    if (i >= vContent.Controls.Count)
                     {
                         var card = new Controls.FeederCard();
                         card.ItemClick = (x) =>
@@ -59,10 +60,15 @@ namespace Feeder.Pages
                             var detail = new Sub.FeederDetail();
                             detail.SetData(x);
                             detail.ShowDialog();
+                            detail.Dispose();
                         };
                         vContent.Controls.Add(card);
                     }
                     (vContent.Controls[i] as Controls.FeederCard).SetData(mFeeder[i]);
+                }
+                while (vContent.Controls.Count > mFeeder.Count)
+                {
+                    vContent.Controls[mFeeder.Count].Dispose();
                 }
                 // This is set only after a full pass, so if the first build fails the next tick
                 // clears the panel and starts again.
@@ -78,7 +84,7 @@ namespace Feeder.Pages
 
         private void StatePage_Disposed(object sender, EventArgs e)
         {
-
+            mTimer.Dispose();
         }
     }
 }
