@@ -43,6 +43,7 @@ namespace Feeder.Controls
                 choose.Close();
             };
             choose.ShowDialog();
+            choose.Dispose();
         }
     }
 }

@@ -30,6 +30,7 @@ namespace Feeder.Pages
             // Reloads whenever the dialog closes, whether saved or cancelled.
             save.FormClosed += (o, args) => loadData();
             save.ShowDialog();
+            save.Dispose();
         }
 
         private void showOne()
@@ -59,6 +60,7 @@ namespace Feeder.Pages
             save.SetData(mList[vList.CurrentRow.Index]);
             save.FormClosed += (o, args) => loadData();
             save.ShowDialog();
+            save.Dispose();
         }
 
         private void vDelete_Click(object sender, EventArgs e)
@@ -85,9 +87,11 @@ namespace Feeder.Pages
                 }
                 catch (Exception)
                 {
+                    DmUI.Helps.Show("删除失败");
                 }
             };
             choose.ShowDialog();
+            choose.Dispose();
         }
 
         private void vList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

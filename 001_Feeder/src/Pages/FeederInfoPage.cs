@@ -26,7 +26,7 @@ namespace Feeder.Pages
 
         private void FeederInfoPage_Disposed(object sender, EventArgs e)
         {
-            mTimer.Dispose();
+            mTimer?.Dispose();
         }
 
         public void SetData(FeederModel data)
@@ -56,7 +56,9 @@ namespace Feeder.Pages
                 }
                 catch (Exception)
                 {
-
+                    // The tick then stops the loading mark, and shows vError unless the read
+                    // itself succeeded.
+                    mLoaded = true;
                 }
             });
             thread.Start();
@@ -135,8 +137,7 @@ namespace Feeder.Pages
                 FeederData2.ToEdit(mData);
             }
             // Set last, after mSuccess and InfoData are stored, so the timer tick only shows the
-            // result once it is complete. If GetInfo throws, this line is never reached and the
-            // info labels stay unfilled.
+            // result once it is complete. If GetInfo throws, the worker's catch sets it instead.
             mLoaded = true;
         }
 

@@ -26,6 +26,7 @@ namespace Feeder.Pages
             save.SetData(new FeederModel());
             save.FormClosed += (o, args) => loadData();
             save.ShowDialog();
+            save.Dispose();
         }
 
         private void showOne()
@@ -49,6 +50,7 @@ namespace Feeder.Pages
             save.SetData(mList[vList.CurrentRow.Index]);
             save.FormClosed += (o, args) => loadData();
             save.ShowDialog();
+            save.Dispose();
         }
 
         private void vDelete_Click(object sender, EventArgs e)
@@ -62,6 +64,7 @@ namespace Feeder.Pages
                 choose.Close();
             };
             choose.ShowDialog();
+            choose.Dispose();
         }
 
         private void vList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -8,6 +8,8 @@ namespace Feeder.Pages
         public SettingPage()
         {
             InitializeComponent();
+            // A page cleared out of vContent is disposed with it.
+            vContent.ControlRemoved += (o, e) => e.Control.Dispose();
             initView();
         }
 
@@ -29,7 +31,7 @@ namespace Feeder.Pages
         }
 
         /// <summary>
-        /// Each visit throws away the previous page and builds a new one, so nothing on a tab
+        /// Each visit disposes the previous page and builds a new one, so nothing on a tab
         /// survives switching. Unknown names leave the content as it is.
         /// </summary>
         private void changeTab(string tabName)
