@@ -20,8 +20,8 @@ namespace FeederData
 
             var db = GetDb();
 
-            var app = new List<ConfigModel>();
-            app.Add(new ConfigModel
+            var rows = new List<ConfigModel>();
+            rows.Add(new ConfigModel
             {
                 Key = DB_VERSION,
                 Value = DataManager.VERSON_NO.ToString()
@@ -29,7 +29,7 @@ namespace FeederData
 
 
             
-            db.Insertable(app)
+            db.Insertable(rows)
                 .ExecuteCommand();
 
 
@@ -118,17 +118,17 @@ namespace FeederData
         {
 
             var db = GetDb();
-            var app = new List<ConfigModel>();
+            var rows = new List<ConfigModel>();
             foreach (var kv in data)
             {
-                app.Add(new ConfigModel
+                rows.Add(new ConfigModel
                 {
                     Key = kv.Key,
                     Value = kv.Value.ToString()
                 });
             }
 
-            db.Updateable(app)
+            db.Updateable(rows)
                 .ExecuteCommand();
 
         }

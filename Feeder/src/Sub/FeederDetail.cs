@@ -58,23 +58,23 @@ namespace Feeder.Sub
                 case TAB_INFO:
                     vTabInfo.IsSeleted = true;
                     clearPage();
-                    var page = new FeederInfoPage { Dock = DockStyle.Fill };
-                    page.SetData(mData);
-                    vContent.Controls.Add(page);
+                    var infoPage = new FeederInfoPage { Dock = DockStyle.Fill };
+                    infoPage.SetData(mData);
+                    vContent.Controls.Add(infoPage);
                     break;
                 case TAB_MEAL:
                     vTabMeal.IsSeleted = true;
                     clearPage();
-                    var page1 = new FeederMealPage { Dock = DockStyle.Fill };
-                    page1.SetData(mData);
-                    vContent.Controls.Add(page1);
+                    var mealPage = new FeederMealPage { Dock = DockStyle.Fill };
+                    mealPage.SetData(mData);
+                    vContent.Controls.Add(mealPage);
                     break;
                 case TAB_PARAMS:
                     vTabParams.IsSeleted = true;
                     clearPage();
-                    var page2 = new FeederParamsPage { Dock = DockStyle.Fill };
-                    page2.SetData(mData);
-                    vContent.Controls.Add(page2);
+                    var paramsPage = new FeederParamsPage { Dock = DockStyle.Fill };
+                    paramsPage.SetData(mData);
+                    vContent.Controls.Add(paramsPage);
                     break;
             }
         }
