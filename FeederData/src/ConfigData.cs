@@ -40,11 +40,9 @@ namespace FeederData
         public static Dictionary<string, object> GetOp()
         {
             var db = GetDb();
-            var data = db.Queryable<ConfigModel>()
+            return db.Queryable<ConfigModel>()
                 .Where(t => t.Key.StartsWith("OP-"))
                 .ToDictionary(it => it.Key, it => it.Value);
-
-            return data;
         }
 
 
@@ -56,12 +54,10 @@ namespace FeederData
         public static string GetOne(string key)
         {
             var db = GetDb();
-            var data =
-            db.Queryable<ConfigModel>()
+            return db.Queryable<ConfigModel>()
                 .Where(it => it.Key == key)
                 .First()
                 .Value.ToString();
-            return data;
         }
 
         /// <summary>
@@ -95,19 +91,17 @@ namespace FeederData
         public static Dictionary<string, object> GetAll()
         {
             var db = GetDb();
-            var data = db.Queryable<ConfigModel>()
+            return db.Queryable<ConfigModel>()
                 .ToDictionary(it => it.Key, it => it.Value);
-            return data;
         }
 
 
         public static Dictionary<string, object> GetByKeys(List<string> keys)
         {
             var db = GetDb();
-            var data = db.Queryable<ConfigModel>()
+            return db.Queryable<ConfigModel>()
                 .Where(t => keys.Contains(t.Key))
                 .ToDictionary(it => it.Key, it => it.Value);
-            return data;
         }
 
         /// <summary>

@@ -100,14 +100,12 @@ namespace FeederData
         {
 
 
-            var db = new SqlSugarClient(new ConnectionConfig()
+            return new SqlSugarClient(new ConnectionConfig()
             {
                 ConnectionString = ConnectString,
                 DbType = DbType.Sqlite,
                 IsAutoCloseConnection = true
             });
-
-            return db;
 
         }
 

@@ -132,8 +132,7 @@ namespace Feeder.Pages
             mSuccess = r.Success;
             if (r.Success)
             {
-                Info dspInfo = r.Data;
-                mData.InfoData = dspInfo;
+                mData.InfoData = r.Data;
                 FeederData2.ToEdit(mData);
             }
             // Set last, after mSuccess and InfoData are stored, so the timer tick only shows the

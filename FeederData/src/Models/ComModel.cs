@@ -30,8 +30,7 @@ namespace FeederData.Models
             WireInfo data = null;
             if (string.IsNullOrEmpty(Ext))
             {
-                data = new WireInfo();
-                return data;
+                return new WireInfo();
             }
 
             try
