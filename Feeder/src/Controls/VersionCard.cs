@@ -13,7 +13,7 @@ namespace Feeder.Controls
         public void InitView()
         {
             // For example, a DB_VERSION of 3 shows as "DB.3".
-            vDbVersion.Text = string.Format("DB.{0}", ConfigData.GetOne("DB_VERSION"));
+            vDbVersion.Text = string.Format("DB.{0}", ConfigData.GetOne(ConfigData.DB_VERSION));
             // This overwrites the designer placeholder text.
             vVersion.Text = "V1.0.2"; 
         }

@@ -115,9 +115,9 @@ namespace Feeder.Pages
                     else if (e.ColumnIndex == 4)
                     {
                         ComModel com = mList[e.RowIndex];
-                        // Only type 0 has a status, looked up in DeviceManager.Feeders by port Id;
-                        // other types stay blank.
-                        if (com.ComType == 0)
+                        // Only a wireless port has a status, looked up in DeviceManager.Feeders by
+                        // port Id; other types stay blank.
+                        if (com.ComType == ComData.TYPE_WIRE)
                         {
                             FeederV3 feeder = DeviceManager.Feeders[com.Id];
                             e.Value = string.Format("{0},连接错误：{1},响应超时：{2},数据错误：{3},消息时间：{4}",
